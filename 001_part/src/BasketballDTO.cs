@@ -18,10 +18,10 @@ private static void Write(global::soccer.session_state obj, ProtoWriter writer)
 if(obj.GetType() != typeof(global::soccer.session_state))
 ThrowUnexpectedSubtype(typeof(global::soccer.session_state), obj.GetType());
 int latestConfiguration = obj.latest_configuration;
-ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(latestConfiguration, writer);
 global::soccer.session_state.current_game_state_enum currentGameState = obj.current_game_state;
-ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 // The enum is sent as its underlying int. Renumbering enum members changes the wire value even
 // though the name stays the same.
 ProtoWriter.WriteInt32((int) currentGameState, writer);
@@ -36,17 +36,17 @@ ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 ProtoWriter.WriteString(userDisplayName, writer);
 }
 ulong userCoins = obj.user_coins;
-ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 // Coins and bucks are unsigned 64-bit varints. Large balances take up to ten bytes, and no
 // negative value can be expressed.
 ProtoWriter.WriteUInt64(userCoins, writer);
 int userXp = obj.user_xp;
-ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 // A negative int32 is sign-extended by WriteInt32 and always takes ten bytes on the wire. For
 // example, -1 is encoded as ten 0xFF/0x01 bytes rather than one.
 ProtoWriter.WriteInt32(userXp, writer);
 int userLevel = obj.user_level;
-ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(userLevel, writer);
 string authenticationToken = obj.authentication_token;
 // Empty and null tokens are both omitted. A reader therefore cannot tell an empty token from an
@@ -65,26 +65,26 @@ Write(freeCoinsBonus, writer);
 ProtoWriter.EndSubItem(freeCoinsBonusToken, writer);
 }
 int gamesWon = obj.games_won;
-ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(gamesWon, writer);
 int tournamentsWon = obj.tournaments_won;
-ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(tournamentsWon, writer);
 int goalsScored = obj.goals_scored;
-ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(goalsScored, writer);
 int winStreak = obj.win_streak;
-ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(winStreak, writer);
 int lossStreak = obj.loss_streak;
-ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(lossStreak, writer);
 global::System.Collections.Generic.List<int> achievements = obj.achievements;
 if (achievements != null) {
     // Repeated field in unpacked form: each element gets its own header. With three achievements,
     // field 26 appears three times in a row. An empty list writes nothing, the same as null.
     foreach (int achievement in achievements) {
-ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(achievement, writer);
     }
 }
@@ -121,19 +121,19 @@ ProtoWriter.EndSubItem(tierToken, writer);
     }
 }
 ulong userBucks = obj.user_bucks;
-ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt64(userBucks, writer);
 int selectedTeamId = obj.selected_team_id;
-ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(selectedTeamId, writer);
 int selectedFormationId = obj.selected_formation_id;
-ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(selectedFormationId, writer);
 bool isPayingCustomer = obj.is_paying_customer;
-ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(isPayingCustomer, writer);
 int settingAcceptChallenges = obj.setting_accept_challenges;
-ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(settingAcceptChallenges, writer);
 global::soccer.user_info_update facebookBonus = obj.facebook_bonus;
 if (facebookBonus != null) {
@@ -150,7 +150,7 @@ Write(upgradeBonus, writer);
 ProtoWriter.EndSubItem(upgradeBonusToken, writer);
 }
 bool isClientUpdateAvailable = obj.is_client_update_available;
-ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(isClientUpdateAvailable, writer);
 global::System.Collections.Generic.List<global::soccer.referral_reward_info> facebookReferralRewards = obj.facebook_referral_rewards;
 if (facebookReferralRewards != null) {
@@ -165,7 +165,7 @@ int facebookReferralsRemaining = obj.facebook_referrals_remaining;
 // Zero is left off the wire, so a reader keeps whatever default its own type declares for this
 // member. This field relies on that default being zero.
 if (facebookReferralsRemaining != 0) {
-ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(facebookReferralsRemaining, writer);
 }
 global::System.Collections.Generic.List<global::soccer.mission_timings> ongoingMissions = obj.ongoing_missions;
@@ -188,7 +188,7 @@ bool isUpgradeBonusAlreadyPaid = obj.is_upgrade_bonus_already_paid;
 // Only true is written. False is implied by absence, which saves the field entirely for most
 // sessions.
 if (isUpgradeBonusAlreadyPaid) {
-ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(isUpgradeBonusAlreadyPaid, writer);
 }
 global::soccer.user_info_update comebackBonus = obj.comeback_bonus;
@@ -231,7 +231,7 @@ Write(ongoingTournament, writer);
 ProtoWriter.EndSubItem(ongoingTournamentToken, writer);
 }
 long secsUntilNextFreeBonusSpin = obj.secs_until_next_free_bonus_spin;
-ProtoWriter.WriteFieldHeader(54, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(54, global::ProtoBuf.WireType.Variant, writer);
 // Signed 64-bit countdown, so a negative value is representable, and like other negative varints
 // it costs ten bytes.
 ProtoWriter.WriteInt64(secsUntilNextFreeBonusSpin, writer);
@@ -284,17 +284,17 @@ ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.String, writer);
 ProtoWriter.WriteString(newItems, writer);
 }
 global::soccer.session_state.daily_bonus_enum dailyBonusType = obj.daily_bonus_type;
-ProtoWriter.WriteFieldHeader(61, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(61, global::ProtoBuf.WireType.Variant, writer);
 // Same enum-as-int rule as the game state field.
 ProtoWriter.WriteInt32((int) dailyBonusType, writer);
 int dailyBonusQuantity = obj.daily_bonus_quantity;
-ProtoWriter.WriteFieldHeader(62, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(62, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(dailyBonusQuantity, writer);
 bool tutorialFirstShown = obj.tutorial_first_shown;
-ProtoWriter.WriteFieldHeader(63, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(63, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(tutorialFirstShown, writer);
 bool tutorialSecondShown = obj.tutorial_second_shown;
-ProtoWriter.WriteFieldHeader(64, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(64, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(tutorialSecondShown, writer);
 global::soccer.leaderboard_result_info_list leaderboardResultData = obj.leaderboard_result_data;
 if (leaderboardResultData != null) {
@@ -306,21 +306,21 @@ Write(leaderboardResultData, writer);
 ProtoWriter.EndSubItem(leaderboardResultDataToken, writer);
 }
 uint secondsToCompetitionEnd = obj.seconds_to_competition_end;
-ProtoWriter.WriteFieldHeader(66, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(66, global::ProtoBuf.WireType.Variant, writer);
 // Competition fields are unsigned 32-bit, so values above int.MaxValue survive the round trip as
 // long as the reader also uses uint.
 ProtoWriter.WriteUInt32(secondsToCompetitionEnd, writer);
 uint competitionId = obj.competition_id;
-ProtoWriter.WriteFieldHeader(67, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(67, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt32(competitionId, writer);
 uint currentLeague = obj.current_league;
-ProtoWriter.WriteFieldHeader(68, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(68, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt32(currentLeague, writer);
 ulong sessionId = obj.session_id;
-ProtoWriter.WriteFieldHeader(69, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(69, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt64(sessionId, writer);
 int bestWinStreak = obj.best_win_streak;
-ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(bestWinStreak, writer);
 string bestAd = obj.best_ad;
 if (bestAd != null) {
@@ -345,7 +345,7 @@ ProtoWriter.EndSubItem(abtestToken, writer);
 bool isFirstLoginEver = obj.is_first_login_ever;
 // Same rule as field 47: the flag only appears on the wire when set.
 if (isFirstLoginEver) {
-ProtoWriter.WriteFieldHeader(74, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(74, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(isFirstLoginEver, writer);
 }
 string prizeIds = obj.prize_ids;
@@ -364,7 +364,7 @@ ProtoWriter.WriteString(purchasedProduct, writer);
     }
 }
 bool skillTutorialShown = obj.skill_tutorial_shown;
-ProtoWriter.WriteFieldHeader(77, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(77, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(skillTutorialShown, writer);
 // Any unknown fields kept from an earlier read are written back, so data from a newer schema
 // survives a read-then-write round trip. This must come after all known fields.
