@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using ProtoBuf;
 
 // Encodes and decodes through BasketballDTO as a caller does.
 static class Wire
@@ -21,6 +23,22 @@ static class Wire
     public static T RoundTrip<T>(T value) where T : class
     {
         return Decode<T>(Encode(value));
+    }
+
+    // The field numbers at the top level of an encoded message, in wire order.
+    public static List<int> Fields(byte[] bytes)
+    {
+        var fields = new List<int>();
+        using (ProtoReader reader = ProtoReader.Create(new MemoryStream(bytes), Model, null))
+        {
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+            {
+                fields.Add(field);
+                reader.SkipField();
+            }
+        }
+        return fields;
     }
 
     public static byte[] Concat(params byte[][] parts)

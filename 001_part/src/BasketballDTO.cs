@@ -370,4 +370,536 @@ ProtoWriter.WriteBoolean(skillTutorialShown, writer);
 // survives a read-then-write round trip. This must come after all known fields.
 ProtoWriter.AppendExtensionData(obj, writer);
 }
+/// <summary>
+/// Reads what Write(session_state) writes. A field left off the wire keeps the obj the
+/// instance already holds; list entries are added to the lists the instance has.
+/// </summary>
+private static global::soccer.session_state Read(global::soccer.session_state obj, ProtoReader reader)
+{
+int field;
+while ((field = reader.ReadFieldHeader()) > 0) {
+if (obj == null) {
+obj = new global::soccer.session_state();
+ProtoReader.NoteObject(obj, reader);
+}
+switch (field) {
+case 1:
+obj.latest_configuration = reader.ReadInt32();
+break;
+case 2:
+obj.current_game_state = (global::soccer.session_state.current_game_state_enum)reader.ReadInt32();
+break;
+case 3: {
+string userId = reader.ReadString();
+if (userId != null) {
+obj.user_id = userId;
+}
+break;
+}
+case 4: {
+string userDisplayName = reader.ReadString();
+if (userDisplayName != null) {
+obj.user_display_name = userDisplayName;
+}
+break;
+}
+case 5:
+obj.user_coins = reader.ReadUInt64();
+break;
+case 6:
+obj.user_xp = reader.ReadInt32();
+break;
+case 7:
+obj.user_level = reader.ReadInt32();
+break;
+case 17: {
+string authenticationToken = reader.ReadString();
+if (authenticationToken != null) {
+obj.authentication_token = authenticationToken;
+}
+break;
+}
+case 20: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.free_coins_bonus freeCoinsBonus = Read(obj.free_coins_bonus, reader);
+ProtoReader.EndSubItem(token, reader);
+if (freeCoinsBonus != null) {
+obj.free_coins_bonus = freeCoinsBonus;
+}
+break;
+}
+case 21:
+obj.games_won = reader.ReadInt32();
+break;
+case 22:
+obj.tournaments_won = reader.ReadInt32();
+break;
+case 23:
+obj.goals_scored = reader.ReadInt32();
+break;
+case 24:
+obj.win_streak = reader.ReadInt32();
+break;
+case 25:
+obj.loss_streak = reader.ReadInt32();
+break;
+case 26: {
+global::System.Collections.Generic.List<int> achievements = obj.achievements;
+if (reader.WireType == global::ProtoBuf.WireType.String) {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
+achievements.Add(reader.ReadInt32());
+}
+ProtoReader.EndSubItem(token, reader);
+} else {
+int fieldNumber = reader.FieldNumber;
+do {
+achievements.Add(reader.ReadInt32());
+} while (reader.TryReadFieldHeader(fieldNumber));
+}
+break;
+}
+case 27: {
+global::System.Collections.Generic.List<global::soccer.product_info> products = obj.products;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.product_info item = Read((global::soccer.product_info)null, reader);
+ProtoReader.EndSubItem(token, reader);
+products.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 28: {
+global::System.Collections.Generic.List<global::soccer.tier_info> tierPopulation = obj.tier_population;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.tier_info item = Read((global::soccer.tier_info)null, reader);
+ProtoReader.EndSubItem(token, reader);
+tierPopulation.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 29: {
+global::System.Collections.Generic.List<global::soccer.tier_info> tournamentTierPopulation = obj.tournament_tier_population;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.tier_info item = Read((global::soccer.tier_info)null, reader);
+ProtoReader.EndSubItem(token, reader);
+tournamentTierPopulation.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 35:
+obj.user_bucks = reader.ReadUInt64();
+break;
+case 36:
+obj.selected_team_id = reader.ReadInt32();
+break;
+case 37:
+obj.selected_formation_id = reader.ReadInt32();
+break;
+case 38:
+obj.is_paying_customer = reader.ReadBoolean();
+break;
+case 39:
+obj.setting_accept_challenges = reader.ReadInt32();
+break;
+case 40: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.user_info_update facebookBonus = Read(obj.facebook_bonus, reader);
+ProtoReader.EndSubItem(token, reader);
+if (facebookBonus != null) {
+obj.facebook_bonus = facebookBonus;
+}
+break;
+}
+case 41: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.user_info_update upgradeBonus = Read(obj.upgrade_bonus, reader);
+ProtoReader.EndSubItem(token, reader);
+if (upgradeBonus != null) {
+obj.upgrade_bonus = upgradeBonus;
+}
+break;
+}
+case 42:
+obj.is_client_update_available = reader.ReadBoolean();
+break;
+case 43: {
+global::System.Collections.Generic.List<global::soccer.referral_reward_info> facebookReferralRewards = obj.facebook_referral_rewards;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.referral_reward_info item = Read((global::soccer.referral_reward_info)null, reader);
+ProtoReader.EndSubItem(token, reader);
+facebookReferralRewards.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 44:
+obj.facebook_referrals_remaining = reader.ReadInt32();
+break;
+case 45: {
+global::System.Collections.Generic.List<global::soccer.mission_timings> ongoingMissions = obj.ongoing_missions;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.mission_timings item = Read((global::soccer.mission_timings)null, reader);
+ProtoReader.EndSubItem(token, reader);
+ongoingMissions.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 46: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.user_info_update mobileBonus = Read(obj.mobile_bonus, reader);
+ProtoReader.EndSubItem(token, reader);
+if (mobileBonus != null) {
+obj.mobile_bonus = mobileBonus;
+}
+break;
+}
+case 47:
+obj.is_upgrade_bonus_already_paid = reader.ReadBoolean();
+break;
+case 48: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.user_info_update comebackBonus = Read(obj.comeback_bonus, reader);
+ProtoReader.EndSubItem(token, reader);
+if (comebackBonus != null) {
+obj.comeback_bonus = comebackBonus;
+}
+break;
+}
+case 50: {
+global::System.Collections.Generic.List<global::soccer.bonus_info> bonusesHandedOut = obj.bonuses_handed_out;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.bonus_info item = Read((global::soccer.bonus_info)null, reader);
+ProtoReader.EndSubItem(token, reader);
+bonusesHandedOut.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 51: {
+global::System.Collections.Generic.List<global::soccer.team> teams = obj.teams;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.team item = Read((global::soccer.team)null, reader);
+ProtoReader.EndSubItem(token, reader);
+teams.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 52: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.ongoing_game ongoingGame = Read(obj.ongoing_game, reader);
+ProtoReader.EndSubItem(token, reader);
+if (ongoingGame != null) {
+obj.ongoing_game = ongoingGame;
+}
+break;
+}
+case 53: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.tournament_state ongoingTournament = Read(obj.ongoing_tournament, reader);
+ProtoReader.EndSubItem(token, reader);
+if (ongoingTournament != null) {
+obj.ongoing_tournament = ongoingTournament;
+}
+break;
+}
+case 54:
+obj.secs_until_next_free_bonus_spin = reader.ReadInt64();
+break;
+case 55: {
+global::System.Collections.Generic.List<global::soccer.gifting_exchange> lastSentGifts = obj.last_sent_gifts;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.gifting_exchange item = Read((global::soccer.gifting_exchange)null, reader);
+ProtoReader.EndSubItem(token, reader);
+lastSentGifts.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 56: {
+global::System.Collections.Generic.List<global::soccer.gifting_exchange> lastSentGiftRequests = obj.last_sent_gift_requests;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.gifting_exchange item = Read((global::soccer.gifting_exchange)null, reader);
+ProtoReader.EndSubItem(token, reader);
+lastSentGiftRequests.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 57: {
+global::System.Collections.Generic.List<global::soccer.gifting_exchange> lastReceivedGifts = obj.last_received_gifts;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.gifting_exchange item = Read((global::soccer.gifting_exchange)null, reader);
+ProtoReader.EndSubItem(token, reader);
+lastReceivedGifts.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 58: {
+global::System.Collections.Generic.List<global::soccer.free_gift> freeGifts = obj.free_gifts;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.free_gift item = Read((global::soccer.free_gift)null, reader);
+ProtoReader.EndSubItem(token, reader);
+freeGifts.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 59: {
+string equippedItems = reader.ReadString();
+if (equippedItems != null) {
+obj.equipped_items = equippedItems;
+}
+break;
+}
+case 60: {
+string newItems = reader.ReadString();
+if (newItems != null) {
+obj.new_items = newItems;
+}
+break;
+}
+case 61:
+obj.daily_bonus_type = (global::soccer.session_state.daily_bonus_enum)reader.ReadInt32();
+break;
+case 62:
+obj.daily_bonus_quantity = reader.ReadInt32();
+break;
+case 63:
+obj.tutorial_first_shown = reader.ReadBoolean();
+break;
+case 64:
+obj.tutorial_second_shown = reader.ReadBoolean();
+break;
+case 65: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.leaderboard_result_info_list leaderboardResultData = Read(obj.leaderboard_result_data, reader);
+ProtoReader.EndSubItem(token, reader);
+if (leaderboardResultData != null) {
+obj.leaderboard_result_data = leaderboardResultData;
+}
+break;
+}
+case 66:
+obj.seconds_to_competition_end = reader.ReadUInt32();
+break;
+case 67:
+obj.competition_id = reader.ReadUInt32();
+break;
+case 68:
+obj.current_league = reader.ReadUInt32();
+break;
+case 69:
+obj.session_id = reader.ReadUInt64();
+break;
+case 70:
+obj.best_win_streak = reader.ReadInt32();
+break;
+case 71: {
+string bestAd = reader.ReadString();
+if (bestAd != null) {
+obj.best_ad = bestAd;
+}
+break;
+}
+case 72: {
+string bestShots = reader.ReadString();
+if (bestShots != null) {
+obj.best_shots = bestShots;
+}
+break;
+}
+case 73: {
+global::System.Collections.Generic.List<global::soccer.abtest_registration> userAbtests = obj.user_abtests;
+int fieldNumber = reader.FieldNumber;
+do {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.abtest_registration item = Read((global::soccer.abtest_registration)null, reader);
+ProtoReader.EndSubItem(token, reader);
+userAbtests.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 74:
+obj.is_first_login_ever = reader.ReadBoolean();
+break;
+case 75: {
+string prizeIds = reader.ReadString();
+if (prizeIds != null) {
+obj.prize_ids = prizeIds;
+}
+break;
+}
+case 76: {
+global::System.Collections.Generic.List<string> purchasedProducts = obj.purchased_products;
+int fieldNumber = reader.FieldNumber;
+do {
+purchasedProducts.Add(reader.ReadString());
+} while (reader.TryReadFieldHeader(fieldNumber));
+break;
+}
+case 77:
+obj.skill_tutorial_shown = reader.ReadBoolean();
+break;
+default:
+reader.AppendExtensionData(obj);
+break;
+}
+}
+if (obj == null) {
+obj = new global::soccer.session_state();
+ProtoReader.NoteObject(obj, reader);
+}
+return obj;
+}
+private static void Write(global::soccer.ongoing_game obj, ProtoWriter writer)
+{
+if (obj.GetType() != typeof(global::soccer.ongoing_game)) {
+ThrowUnexpectedSubtype(typeof(global::soccer.ongoing_game), obj.GetType());
+}
+global::soccer.game_metadata gameMetadata = obj.game_metadata;
+if (gameMetadata != null) {
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+SubItemToken token = ProtoWriter.StartSubItem(gameMetadata, writer);
+Write(gameMetadata, writer);
+ProtoWriter.EndSubItem(token, writer);
+}
+ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteInt32(obj.current_game_time, writer);
+ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteInt32(obj.random_seed, writer);
+global::soccer.animation_outcome lastAnimationOutcome = obj.last_animation_outcome;
+if (lastAnimationOutcome != null) {
+ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+SubItemToken token = ProtoWriter.StartSubItem(lastAnimationOutcome, writer);
+Write(lastAnimationOutcome, writer);
+ProtoWriter.EndSubItem(token, writer);
+}
+global::soccer.shot_taken lastShotTaken = obj.last_shot_taken;
+if (lastShotTaken != null) {
+ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+SubItemToken token = ProtoWriter.StartSubItem(lastShotTaken, writer);
+Write(lastShotTaken, writer);
+ProtoWriter.EndSubItem(token, writer);
+}
+ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteInt32(obj.turn_time_left, writer);
+ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteInt32(obj.total_player_control_time, writer);
+ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteInt32(obj.total_opponent_control_time, writer);
+string opponentId = obj.opponent_id;
+if (opponentId != null) {
+ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
+ProtoWriter.WriteString(opponentId, writer);
+}
+string opponentDisplayName = obj.opponent_display_name;
+if (opponentDisplayName != null) {
+ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
+ProtoWriter.WriteString(opponentDisplayName, writer);
+}
+ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteInt32(obj.opponent_level, writer);
+ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+ProtoWriter.WriteUInt32(obj.opponent_league, writer);
+ProtoWriter.AppendExtensionData(obj, writer);
+}
+private static global::soccer.ongoing_game Read(global::soccer.ongoing_game obj, ProtoReader reader)
+{
+int field;
+while ((field = reader.ReadFieldHeader()) > 0) {
+if (obj == null) {
+obj = new global::soccer.ongoing_game();
+ProtoReader.NoteObject(obj, reader);
+}
+switch (field) {
+case 1: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.game_metadata gameMetadata = Read(obj.game_metadata, reader);
+ProtoReader.EndSubItem(token, reader);
+if (gameMetadata != null) {
+obj.game_metadata = gameMetadata;
+}
+break;
+}
+case 2:
+obj.current_game_time = reader.ReadInt32();
+break;
+case 3:
+obj.random_seed = reader.ReadInt32();
+break;
+case 4: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.animation_outcome lastAnimationOutcome = Read(obj.last_animation_outcome, reader);
+ProtoReader.EndSubItem(token, reader);
+if (lastAnimationOutcome != null) {
+obj.last_animation_outcome = lastAnimationOutcome;
+}
+break;
+}
+case 5: {
+SubItemToken token = ProtoReader.StartSubItem(reader);
+global::soccer.shot_taken lastShotTaken = Read(obj.last_shot_taken, reader);
+ProtoReader.EndSubItem(token, reader);
+if (lastShotTaken != null) {
+obj.last_shot_taken = lastShotTaken;
+}
+break;
+}
+case 6:
+obj.turn_time_left = reader.ReadInt32();
+break;
+case 7:
+obj.total_player_control_time = reader.ReadInt32();
+break;
+case 8:
+obj.total_opponent_control_time = reader.ReadInt32();
+break;
+case 9: {
+string opponentId = reader.ReadString();
+if (opponentId != null) {
+obj.opponent_id = opponentId;
+}
+break;
+}
+case 10: {
+string opponentDisplayName = reader.ReadString();
+if (opponentDisplayName != null) {
+obj.opponent_display_name = opponentDisplayName;
+}
+break;
+}
+case 11:
+obj.opponent_level = reader.ReadInt32();
+break;
+case 12:
+obj.opponent_league = reader.ReadUInt32();
+break;
+default:
+reader.AppendExtensionData(obj);
+break;
+}
+}
+if (obj == null) {
+obj = new global::soccer.ongoing_game();
+ProtoReader.NoteObject(obj, reader);
+}
+return obj;
+}
 }
