@@ -5,6 +5,33 @@ using ProtoBuf;
     public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
+        /// result and product_id are always written; each prize is its own field 2 entry.
+        /// </summary>
+        private static void Write(soccer.use_surprise_pack_result value, ProtoBuf.ProtoWriter writer)
+        {
+            if (value.GetType() != typeof(soccer.use_surprise_pack_result))
+            {
+                ThrowUnexpectedSubtype(typeof(soccer.use_surprise_pack_result), value.GetType());
+            }
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32((int)value.result, writer);
+            System.Collections.Generic.List<soccer.user_info_update> prizes = value.prizes;
+            if (prizes != null)
+            {
+                foreach (soccer.user_info_update item in prizes)
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value.product_id, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+        }
+
+        /// <summary>
         /// Pass null to create an instance, or an existing one to merge into; fields that are read
         /// overwrite scalars.
         /// </summary>

@@ -636,4 +636,91 @@ public sealed partial class BasketballDTO : TypeModel
         }
         ProtoWriter.AppendExtensionData(value, writer);
     }
+
+    /// <summary>
+    /// Fields left out by Write(mail) keep the values the instance already holds; attachments are
+    /// added to its list.
+    /// </summary>
+    private static soccer.mail Read(soccer.mail value, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (value == null)
+            {
+                value = new soccer.mail();
+                ProtoReader.NoteObject(value, reader);
+            }
+            switch (field)
+            {
+                case 1:
+                    value.mail_id = reader.ReadUInt64();
+                    break;
+                case 2:
+                {
+                    string userId = reader.ReadString();
+                    if (userId != null)
+                    {
+                        value.user_id = userId;
+                    }
+                    break;
+                }
+                case 3:
+                    value.state = reader.ReadUInt32();
+                    break;
+                case 4:
+                {
+                    string sender = reader.ReadString();
+                    if (sender != null)
+                    {
+                        value.sender = sender;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    string caption = reader.ReadString();
+                    if (caption != null)
+                    {
+                        value.caption = caption;
+                    }
+                    break;
+                }
+                case 6:
+                    value.send_time = reader.ReadUInt64();
+                    break;
+                case 7:
+                {
+                    List<soccer.attachment> attachments = value.attachments;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        soccer.attachment item = Read((soccer.attachment)null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        attachments.Add(item);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    break;
+                }
+                case 8:
+                {
+                    string contents = reader.ReadString();
+                    if (contents != null)
+                    {
+                        value.contents = contents;
+                    }
+                    break;
+                }
+                default:
+                    reader.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if (value == null)
+        {
+            value = new soccer.mail();
+            ProtoReader.NoteObject(value, reader);
+        }
+        return value;
+    }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -644,6 +645,123 @@ public sealed partial class BasketballDTO : TypeModel
         if (value == null)
         {
             value = new soccer.player_passed();
+            ProtoReader.NoteObject(value, reader);
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// The id is left out at 0.
+    /// </summary>
+    private static void Write(soccer.share_prize_request value, ProtoWriter writer)
+    {
+        if (value.GetType() != typeof(soccer.share_prize_request))
+        {
+            ThrowUnexpectedSubtype(typeof(soccer.share_prize_request), value.GetType());
+        }
+        int id = value.id;
+        if (id != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
+        }
+        ProtoWriter.AppendExtensionData(value, writer);
+    }
+
+    private static soccer.share_prize_request Read(soccer.share_prize_request value, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (value == null)
+            {
+                value = new soccer.share_prize_request();
+                ProtoReader.NoteObject(value, reader);
+            }
+            switch (field)
+            {
+                case 1:
+                    value.id = reader.ReadInt32();
+                    break;
+                default:
+                    reader.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if (value == null)
+        {
+            value = new soccer.share_prize_request();
+            ProtoReader.NoteObject(value, reader);
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// The result is left out at failure, its initial value; each product update is its own field 2
+    /// entry.
+    /// </summary>
+    private static void Write(soccer.share_prize_response value, ProtoWriter writer)
+    {
+        if (value.GetType() != typeof(soccer.share_prize_response))
+        {
+            ThrowUnexpectedSubtype(typeof(soccer.share_prize_response), value.GetType());
+        }
+        soccer.share_prize_response.result_type result = value.result;
+        if (result != soccer.share_prize_response.result_type.failure)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32((int)result, writer);
+        }
+        List<soccer.user_info_update> productUpdates = value.product_updates;
+        if (productUpdates != null)
+        {
+            foreach (soccer.user_info_update item in productUpdates)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoWriter.AppendExtensionData(value, writer);
+    }
+
+    private static soccer.share_prize_response Read(soccer.share_prize_response value, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (value == null)
+            {
+                value = new soccer.share_prize_response();
+                ProtoReader.NoteObject(value, reader);
+            }
+            switch (field)
+            {
+                case 1:
+                    value.result = (soccer.share_prize_response.result_type)reader.ReadInt32();
+                    break;
+                case 2:
+                {
+                    List<soccer.user_info_update> productUpdates = value.product_updates;
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        soccer.user_info_update item = Read((soccer.user_info_update)null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        productUpdates.Add(item);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    break;
+                }
+                default:
+                    reader.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if (value == null)
+        {
+            value = new soccer.share_prize_response();
             ProtoReader.NoteObject(value, reader);
         }
         return value;
