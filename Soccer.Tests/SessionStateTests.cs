@@ -4,7 +4,7 @@ using Xunit;
 
 public class SessionStateTests
 {
-    static session_state Full()
+    public static session_state Full()
     {
         var s = new session_state
         {
