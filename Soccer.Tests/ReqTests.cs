@@ -121,6 +121,14 @@ public class ReqTests
         Assert.Equal(new[] { 1, 2 }, got.new_achievements_data);
     }
 
+    [Fact]
+    public void Model_knows_every_contract_class()
+    {
+        var classes = typeof(req).Assembly.GetTypes().Where(t => t.Namespace == "soccer" && t.IsClass).ToList();
+        Assert.Equal(129, classes.Count);
+        Assert.All(classes, t => Assert.True(Wire.Model.IsDefined(t), t.FullName));
+    }
+
     class derived_chat : chat_message_response { }
     class derived_session : create_session { }
 
