@@ -2,8 +2,6 @@ using soccer;
 namespace soccer {
   using ProtoBuf;
   using System;
-  using System.Collections.Generic;
-  using System.ComponentModel;
   using System.Runtime.Serialization;
   
   [Serializable()]
