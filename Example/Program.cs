@@ -10,7 +10,7 @@ static class Program
         var model = new BasketballDTO();
         var sent = new req
         {
-            type = req.type_enum.chat_message,
+            type = req.type_enum.chat_message_response,
             chat_message_response_data = new chat_message_response { is_offline = true, user_id = "player-42" },
         };
 

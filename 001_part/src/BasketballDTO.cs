@@ -371,7 +371,7 @@ ProtoWriter.WriteBoolean(skillTutorialShown, writer);
 ProtoWriter.AppendExtensionData(obj, writer);
 }
 /// <summary>
-/// Reads what Write(session_state) writes. A field left off the wire keeps the obj the
+/// Reads what Write(session_state) writes. A field left off the wire keeps the value the
 /// instance already holds; list entries are added to the lists the instance has.
 /// </summary>
 private static global::soccer.session_state Read(global::soccer.session_state obj, ProtoReader reader)
