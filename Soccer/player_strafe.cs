@@ -1,4 +1,3 @@
-using soccer;
 namespace soccer {
   using ProtoBuf;
   using System;
