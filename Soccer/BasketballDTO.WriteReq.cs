@@ -15,8 +15,10 @@ public sealed partial class BasketballDTO : global::ProtoBuf.Meta.TypeModel
         // Only the exact type soccer.req is accepted. A derived instance throws through
         // ThrowUnexpectedSubtype rather than being written as if it were the base, because its
         // extra state would be silently lost.
-        if (System.Object.ReferenceEquals(obj.GetType(), typeof(global::soccer.req))) { }
-        else global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.req), obj.GetType());
+        if (obj.GetType() != typeof(global::soccer.req))
+        {
+            ThrowUnexpectedSubtype(typeof(global::soccer.req), obj.GetType());
+        }
         // The type field is the one member written with no emptiness check, so field 1 is always
         // present, even when type is the enum's zero value. The reader can therefore rely on field
         // 1 being in every message.
@@ -231,10 +233,7 @@ public sealed partial class BasketballDTO : global::ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<global::soccer.friend_info> getFriendResponse = obj.get_friend_response_data;
         if (getFriendResponse != null)
         {
-            // This only gives the list a second name; the elements are still written straight from
-            // obj.get_friend_response_data.
-            System.Collections.Generic.List<global::soccer.friend_info> friends = getFriendResponse;
-            foreach (global::soccer.friend_info item in friends)
+            foreach (global::soccer.friend_info item in getFriendResponse)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -299,7 +298,7 @@ public sealed partial class BasketballDTO : global::ProtoBuf.Meta.TypeModel
         // A repeated int32 written unpacked: every element carries its own field-33 header and
         // varint. Three achievements therefore produce three tag-value pairs, not a single
         // length-prefixed block.
-        System.Collections.Generic.List<System.Int32> newAchievements = obj.new_achievements_data;
+        System.Collections.Generic.List<int> newAchievements = obj.new_achievements_data;
         if (newAchievements != null)
         {
             foreach (int achievement in newAchievements)
@@ -377,8 +376,7 @@ public sealed partial class BasketballDTO : global::ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<global::soccer.searched_user_info> searchUserResponse = obj.search_user_response_data;
         if (searchUserResponse != null)
         {
-            System.Collections.Generic.List<global::soccer.searched_user_info> users = searchUserResponse;
-            foreach (global::soccer.searched_user_info item in users)
+            foreach (global::soccer.searched_user_info item in searchUserResponse)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -400,8 +398,7 @@ public sealed partial class BasketballDTO : global::ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<global::soccer.offline_game_report> offlineGameDebit = obj.offline_game_debit_data;
         if (offlineGameDebit != null)
         {
-            System.Collections.Generic.List<global::soccer.offline_game_report> reports = offlineGameDebit;
-            foreach (global::soccer.offline_game_report item in reports)
+            foreach (global::soccer.offline_game_report item in offlineGameDebit)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -526,7 +523,7 @@ public sealed partial class BasketballDTO : global::ProtoBuf.Meta.TypeModel
         }
         // Field 64 repeats one string per element. Unlike the single string fields, elements are
         // not checked for emptiness here, so an empty element is still written with a zero length.
-        System.Collections.Generic.List<System.String> rewardFacebookReferrals = obj.reward_facebook_referrals_data;
+        System.Collections.Generic.List<string> rewardFacebookReferrals = obj.reward_facebook_referrals_data;
         if (rewardFacebookReferrals != null)
         {
             foreach (string referral in rewardFacebookReferrals)
