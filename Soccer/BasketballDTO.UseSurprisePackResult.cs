@@ -37,75 +37,77 @@ using ProtoBuf;
         /// </summary>
         private static soccer.use_surprise_pack_result Read(soccer.use_surprise_pack_result instance, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                     {
-                        if (((object) instance) == null)
+                        if (instance == null)
                         {
-                        	ProtoBuf.ProtoReader.NoteObject((object) (instance = new soccer.use_surprise_pack_result()), source);
-						}
+                            instance = new soccer.use_surprise_pack_result();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                        }
                         // The cast does not check the value, so numbers outside the enum are
                         // stored as they are.
-                        soccer.use_surprise_pack_result.result_enum result_enum = (soccer.use_surprise_pack_result.result_enum) source.ReadInt32();
-                        instance.result = result_enum;
+                        instance.result = (soccer.use_surprise_pack_result.result_enum)source.ReadInt32();
                         continue;
                     }
                     case 2:
                     {
-                        if (((object) instance) == null)
+                        if (instance == null)
                         {
-                        	ProtoBuf.ProtoReader.NoteObject((object) (instance = new soccer.use_surprise_pack_result()), source);
-						}
+                            instance = new soccer.use_surprise_pack_result();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                        }
                         System.Collections.Generic.List<soccer.user_info_update> prizes = instance.prizes;
                         if (prizes == null)
                         {
-                        	prizes = new System.Collections.Generic.List<soccer.user_info_update>();
-						}
+                            prizes = new System.Collections.Generic.List<soccer.user_info_update>();
+                        }
                         int fieldNumber = source.FieldNumber;
                         // A run of consecutive field 2 entries is read in one pass;
                         // TryReadFieldHeader consumes the next header only if it repeats this
                         // field number, otherwise it leaves it for the outer loop.
                         do
                         {
-                        	// Each prize is length-delimited, so the token bounds the nested read
-                        	// to that prize's bytes.
-                        	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        	soccer.user_info_update prize = BasketballDTO.Read((soccer.user_info_update) null, source);
-                        	ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        	prizes.Add(prize);
-						}
-
+                            // Each prize is length-delimited, so the token bounds the nested read
+                            // to that prize's bytes.
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            soccer.user_info_update prize = Read((soccer.user_info_update)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            prizes.Add(prize);
+                        }
                         while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                     case 3:
                     {
-                        if (((object) instance) == null)
+                        if (instance == null)
                         {
-                        	ProtoBuf.ProtoReader.NoteObject((object) (instance = new soccer.use_surprise_pack_result()), source);
-						}
-                        int product_id = source.ReadInt32();
-                        instance.product_id = product_id;
+                            instance = new soccer.use_surprise_pack_result();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
+                        }
+                        instance.product_id = source.ReadInt32();
                         continue;
                     }
                 }
                 // Field numbers the switch does not handle land here and are kept as extension
                 // data instead of being dropped.
-                if (((object) instance) == null)
+                if (instance == null)
                 {
-                	ProtoBuf.ProtoReader.NoteObject((object) (instance = new soccer.use_surprise_pack_result()), source);
-				}
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
-			}
-			// An empty message still returns a new instance, never null.
-			if (((object) instance) == null)
-			{
-				ProtoBuf.ProtoReader.NoteObject((object) (instance = new soccer.use_surprise_pack_result()), source);
-			}
+                    instance = new soccer.use_surprise_pack_result();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
+                }
+                source.AppendExtensionData(instance);
+            }
+            // An empty message still returns a new instance, never null.
+            if (instance == null)
+            {
+                instance = new soccer.use_surprise_pack_result();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
             return instance;
-		}
-	}
+        }
+    }
