@@ -15,12 +15,9 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
     {
         // ReadFieldHeader returns 0 at the end of the enclosing sub-item or stream, which ends the
         // loop. Any positive value is a field number to dispatch on.
-        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        for (int field; (field = reader.ReadFieldHeader()) > 0;)
         {
-            // Declared outside the switch so the case 1 branch can assign it without an extra
-            // block scope.
-            req.type_enum type_enum;
-            switch (num)
+            switch (field)
             {
                 case 1:
                     // The target is created lazily in every branch so that a message with no
@@ -29,28 +26,25 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     // on the wire.
                     if (message == null)
                     {
-                        req req = new req();
+                        message = new req();
                         // The new object is registered with the reader before any of its fields
                         // are read. This keeps the reader's object tracking in step with creation
                         // order, which reference-tracked graphs depend on. Moving this after the
                         // field reads would change which object a back-reference resolves to.
-                        global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                        message = req;
+                        global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                     }
                     // The raw int is cast straight to the enum without a range check. A value with
                     // no named member is stored as that number rather than rejected. If the field
                     // repeats, the last value read wins.
-                    type_enum = (req.type_enum)reader.ReadInt32();
-                    message.type = type_enum;
+                    message.type = (req.type_enum)reader.ReadInt32();
                     continue;
 
                 case 2:
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // The current value is passed into the nested Read so that a second
                         // occurrence of field 2 merges into the existing object instead of
@@ -62,9 +56,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                         // that EndSubItem can confirm the nested read stopped at that boundary and
                         // return the reader to the outer message.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.create_session obj = Read(create_session, reader);
+                        create_session = Read(create_session, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        create_session = obj;
                         // A null result leaves the existing value untouched, so a failed or empty
                         // nested read never clears data already merged from an earlier occurrence.
                         if (create_session != null)
@@ -78,17 +71,15 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // Merges into any session_state already present, using the same pattern as
                         // field 2.
                         soccer.session_state session_state = message.session_state_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.session_state obj = Read(session_state, reader);
+                        session_state = Read(session_state, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        session_state = obj;
                         if (session_state != null)
                         {
                             message.session_state_data = session_state;
@@ -100,17 +91,15 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // Merges into any existing queue request, using the same pattern as field
                         // 2.
                         soccer.enter_game_queue_request enter_game_queue_request = message.enter_game_queue_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.enter_game_queue_request obj = Read(enter_game_queue_request, reader);
+                        enter_game_queue_request = Read(enter_game_queue_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        enter_game_queue_request = obj;
                         if (enter_game_queue_request != null)
                         {
                             message.enter_game_queue_request_data = enter_game_queue_request;
@@ -122,15 +111,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.game_starting game_starting = message.game_starting_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.game_starting obj = Read(game_starting, reader);
+                        game_starting = Read(game_starting, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        game_starting = obj;
                         if (game_starting != null)
                         {
                             message.game_starting_data = game_starting;
@@ -142,16 +129,14 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // Merges into any existing game_ended, using the same pattern as field 2.
                         soccer.game_ended game_ended = message.game_ended_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.game_ended obj = Read(game_ended, reader);
+                        game_ended = Read(game_ended, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        game_ended = obj;
                         if (game_ended != null)
                         {
                             message.game_ended_data = game_ended;
@@ -163,15 +148,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.disconnect disconnect = message.disconnect_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.disconnect obj = Read(disconnect, reader);
+                        disconnect = Read(disconnect, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        disconnect = obj;
                         if (disconnect != null)
                         {
                             message.disconnect_data = disconnect;
@@ -182,20 +165,19 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                 case 8:
                     if (message == null)
                     {
-                        req req = new req();
-                        global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                        message = req;
+                        message = new req();
+                        global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                     }
                     // Field 8 is a repeated field of puck_state entries. Each entry is appended;
                     // nothing already in the list is replaced.
-                    List<soccer.puck_state> list = message.field_ready_data;
-                    if (list == null)
+                    List<soccer.puck_state> fieldReady = message.field_ready_data;
+                    if (fieldReady == null)
                     {
-                        list = new List<soccer.puck_state>();
+                        fieldReady = new List<soccer.puck_state>();
                     }
-                    // num is overwritten with the reader's current field number so the do/while
+                    // field is overwritten with the reader's current field number so the do/while
                     // below can recognise further entries of this same field.
-                    num = reader.FieldNumber;
+                    field = reader.FieldNumber;
                     // The first entry's header has already been consumed by the loop condition, so
                     // the body runs at least once before any further header is checked.
                     do
@@ -205,25 +187,23 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                         // entries never merge with one another.
                         soccer.puck_state obj = Read((soccer.puck_state)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list.Add(obj);
-                    } while (reader.TryReadFieldHeader(num));
+                        fieldReady.Add(obj);
+                    } while (reader.TryReadFieldHeader(field));
                     continue;
 
                 case 9:
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // Fields 9 and 10 share the shot_taken type but are stored in separate
                         // properties, so the two values never merge with each other.
                         soccer.shot_taken shot_taken = message.shot_taken_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.shot_taken obj = Read(shot_taken, reader);
+                        shot_taken = Read(shot_taken, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        shot_taken = obj;
                         if (shot_taken != null)
                         {
                             message.shot_taken_data = shot_taken;
@@ -235,17 +215,15 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // Uses the same type as field 9 but targets animate_shot_data. Merging
                         // here only combines repeated occurrences of field 10.
                         soccer.shot_taken shot_taken = message.animate_shot_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.shot_taken obj = Read(shot_taken, reader);
+                        shot_taken = Read(shot_taken, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        shot_taken = obj;
                         if (shot_taken != null)
                         {
                             message.animate_shot_data = shot_taken;
@@ -257,17 +235,15 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // Fields 12 and 49 both carry animation_outcome and are kept apart in
                         // animation_outcome_data and referee_response_data.
                         soccer.animation_outcome animation_outcome = message.animation_outcome_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.animation_outcome obj = Read(animation_outcome, reader);
+                        animation_outcome = Read(animation_outcome, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        animation_outcome = obj;
                         if (animation_outcome != null)
                         {
                             message.animation_outcome_data = animation_outcome;
@@ -279,15 +255,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.shot_outcome shot_outcome = message.shot_outcome_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.shot_outcome obj = Read(shot_outcome, reader);
+                        shot_outcome = Read(shot_outcome, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        shot_outcome = obj;
                         if (shot_outcome != null)
                         {
                             message.shot_outcome_data = shot_outcome;
@@ -299,15 +273,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.ping ping = message.ping_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.ping obj = Read(ping, reader);
+                        ping = Read(ping, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        ping = obj;
                         if (ping != null)
                         {
                             message.ping_data = ping;
@@ -319,15 +291,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.pang pang = message.pang_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.pang obj = Read(pang, reader);
+                        pang = Read(pang, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        pang = obj;
                         if (pang != null)
                         {
                             message.pang_data = pang;
@@ -339,14 +309,12 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // A protobuf double is read as a fixed 8-byte value. A repeated field 16
                         // keeps only the last value.
-                        double d = reader.ReadDouble();
-                        message.rtt_data = d;
+                        message.rtt_data = reader.ReadDouble();
                         continue;
                     }
 
@@ -354,9 +322,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // A repeated string field keeps its last value. A null read leaves any
                         // earlier value in place rather than clearing it.
@@ -372,15 +339,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.user_info_result user_info_result = message.user_info_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.user_info_result obj = Read(user_info_result, reader);
+                        user_info_result = Read(user_info_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        user_info_result = obj;
                         if (user_info_result != null)
                         {
                             message.user_info_response_data = user_info_result;
@@ -392,15 +357,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.configuration_changed configuration_changed = message.configuration_changed_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.configuration_changed obj = Read(configuration_changed, reader);
+                        configuration_changed = Read(configuration_changed, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        configuration_changed = obj;
                         if (configuration_changed != null)
                         {
                             message.configuration_changed_data = configuration_changed;
@@ -412,15 +375,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.enter_game_queue_result enter_game_queue_result = message.enter_game_queue_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.enter_game_queue_result obj = Read(enter_game_queue_result, reader);
+                        enter_game_queue_result = Read(enter_game_queue_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        enter_game_queue_result = obj;
                         if (enter_game_queue_result != null)
                         {
                             message.enter_game_queue_response_data = enter_game_queue_result;
@@ -432,15 +393,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.tournament_state tournament_state = message.tournament_state_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.tournament_state obj = Read(tournament_state, reader);
+                        tournament_state = Read(tournament_state, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tournament_state = obj;
                         if (tournament_state != null)
                         {
                             message.tournament_state_data = tournament_state;
@@ -452,15 +411,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.request_match request_match = message.request_match_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.request_match obj = Read(request_match, reader);
+                        request_match = Read(request_match, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        request_match = obj;
                         if (request_match != null)
                         {
                             message.request_match_data = request_match;
@@ -472,15 +429,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.match_request match_request = message.match_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.match_request obj = Read(match_request, reader);
+                        match_request = Read(match_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        match_request = obj;
                         if (match_request != null)
                         {
                             message.match_request_data = match_request;
@@ -491,34 +446,32 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                 case 25:
                     if (message == null)
                     {
-                        req req = new req();
-                        global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                        message = req;
+                        message = new req();
+                        global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                     }
                     // Repeated friend_info entries are appended one at a time using the same
                     // run-collecting loop as field 8.
-                    List<soccer.friend_info> list2 = message.get_friend_response_data;
-                    if (list2 == null)
+                    List<soccer.friend_info> getFriendResponse = message.get_friend_response_data;
+                    if (getFriendResponse == null)
                     {
-                        list2 = new List<soccer.friend_info>();
+                        getFriendResponse = new List<soccer.friend_info>();
                     }
-                    num = reader.FieldNumber;
+                    field = reader.FieldNumber;
                     do
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         soccer.friend_info obj = Read((soccer.friend_info)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list2.Add(obj);
-                    } while (reader.TryReadFieldHeader(num));
+                        getFriendResponse.Add(obj);
+                    } while (reader.TryReadFieldHeader(field));
                     continue;
 
                 case 26:
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         string value = reader.ReadString();
                         if (value != null)
@@ -532,15 +485,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.chat_message chat_message = message.chat_message_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.chat_message obj = Read(chat_message, reader);
+                        chat_message = Read(chat_message, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        chat_message = obj;
                         if (chat_message != null)
                         {
                             message.chat_message_data = chat_message;
@@ -552,15 +503,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.chat_message_notification chat_message_notification = message.chat_message_notification_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.chat_message_notification obj = Read(chat_message_notification, reader);
+                        chat_message_notification = Read(chat_message_notification, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        chat_message_notification = obj;
                         if (chat_message_notification != null)
                         {
                             message.chat_message_notification_data = chat_message_notification;
@@ -572,15 +521,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.user_info_update user_info_update = message.user_info_update_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.user_info_update obj = Read(user_info_update, reader);
+                        user_info_update = Read(user_info_update, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        user_info_update = obj;
                         if (user_info_update != null)
                         {
                             message.user_info_update_data = user_info_update;
@@ -592,15 +539,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.collect_free_coins_result collect_free_coins_result = message.collect_free_coins_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.collect_free_coins_result obj = Read(collect_free_coins_result, reader);
+                        collect_free_coins_result = Read(collect_free_coins_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        collect_free_coins_result = obj;
                         if (collect_free_coins_result != null)
                         {
                             message.collect_free_coins_response_data = collect_free_coins_result;
@@ -612,15 +557,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.validate_transaction validate_transaction = message.validate_transaction_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.validate_transaction obj = Read(validate_transaction, reader);
+                        validate_transaction = Read(validate_transaction, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        validate_transaction = obj;
                         if (validate_transaction != null)
                         {
                             message.validate_transaction_request_data = validate_transaction;
@@ -632,15 +575,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.validate_transaction_result validate_transaction_result = message.validate_transaction_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.validate_transaction_result obj = Read(validate_transaction_result, reader);
+                        validate_transaction_result = Read(validate_transaction_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        validate_transaction_result = obj;
                         if (validate_transaction_result != null)
                         {
                             message.validate_transaction_response_data = validate_transaction_result;
@@ -651,16 +592,15 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                 case 33:
                     if (message == null)
                     {
-                        req req = new req();
-                        global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                        message = req;
+                        message = new req();
+                        global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                     }
                     // Field 33 is a repeated int32 that may arrive in either wire form, and both
                     // forms append to the same list.
-                    List<int> list3 = message.new_achievements_data;
-                    if (list3 == null)
+                    List<int> newAchievements = message.new_achievements_data;
+                    if (newAchievements == null)
                     {
-                        list3 = new List<int>();
+                        newAchievements = new List<int>();
                     }
                     // The unpacked form sends one varint per field header. The packed form sends a
                     // single length-delimited block, whose wire type is String.
@@ -668,11 +608,11 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         // In the unpacked form each value has its own header, so consecutive
                         // headers for field 33 are collected here.
-                        num = reader.FieldNumber;
+                        field = reader.FieldNumber;
                         do
                         {
-                            list3.Add(reader.ReadInt32());
-                        } while (reader.TryReadFieldHeader(num));
+                            newAchievements.Add(reader.ReadInt32());
+                        } while (reader.TryReadFieldHeader(field));
                     }
                     else
                     {
@@ -684,7 +624,7 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                         // block adds nothing.
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
-                            list3.Add(reader.ReadInt32());
+                            newAchievements.Add(reader.ReadInt32());
                         }
                         // Closing the sub-item returns the reader to the outer message. Skipping
                         // this call would leave the reader inside the block's bounds.
@@ -696,15 +636,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.purchase_product purchase_product = message.purchase_product_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.purchase_product obj = Read(purchase_product, reader);
+                        purchase_product = Read(purchase_product, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        purchase_product = obj;
                         if (purchase_product != null)
                         {
                             message.purchase_product_request_data = purchase_product;
@@ -716,15 +654,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.purchase_product_result purchase_product_result = message.purchase_product_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.purchase_product_result obj = Read(purchase_product_result, reader);
+                        purchase_product_result = Read(purchase_product_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        purchase_product_result = obj;
                         if (purchase_product_result != null)
                         {
                             message.purchase_product_response_data = purchase_product_result;
@@ -736,15 +672,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.upgrade_guest upgrade_guest = message.upgrade_guest_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.upgrade_guest obj = Read(upgrade_guest, reader);
+                        upgrade_guest = Read(upgrade_guest, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        upgrade_guest = obj;
                         if (upgrade_guest != null)
                         {
                             message.upgrade_guest_request_data = upgrade_guest;
@@ -756,15 +690,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.upgrade_guest_result upgrade_guest_result = message.upgrade_guest_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.upgrade_guest_result obj = Read(upgrade_guest_result, reader);
+                        upgrade_guest_result = Read(upgrade_guest_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        upgrade_guest_result = obj;
                         if (upgrade_guest_result != null)
                         {
                             message.upgrade_guest_response_data = upgrade_guest_result;
@@ -776,15 +708,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.match_request_declined match_request_declined = message.match_request_declined_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.match_request_declined obj = Read(match_request_declined, reader);
+                        match_request_declined = Read(match_request_declined, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        match_request_declined = obj;
                         if (match_request_declined != null)
                         {
                             message.match_request_declined_data = match_request_declined;
@@ -796,15 +726,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.decline_match_request decline_match_request = message.decline_match_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.decline_match_request obj = Read(decline_match_request, reader);
+                        decline_match_request = Read(decline_match_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        decline_match_request = obj;
                         if (decline_match_request != null)
                         {
                             message.decline_match_request_data = decline_match_request;
@@ -816,14 +744,12 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // A plain int32 field. A repeated occurrence of field 41 overwrites the
                         // earlier value.
-                        int num4 = reader.ReadInt32();
-                        message.set_selected_team_data = num4;
+                        message.set_selected_team_data = reader.ReadInt32();
                         continue;
                     }
 
@@ -831,9 +757,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         string value = reader.ReadString();
                         if (value != null)
@@ -846,40 +771,37 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                 case 43:
                     if (message == null)
                     {
-                        req req = new req();
-                        global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                        message = req;
+                        message = new req();
+                        global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                     }
                     // Repeated searched_user_info entries are appended using the same
                     // run-collecting loop as field 8.
-                    List<soccer.searched_user_info> list4 = message.search_user_response_data;
-                    if (list4 == null)
+                    List<soccer.searched_user_info> searchUserResponse = message.search_user_response_data;
+                    if (searchUserResponse == null)
                     {
-                        list4 = new List<soccer.searched_user_info>();
+                        searchUserResponse = new List<soccer.searched_user_info>();
                     }
-                    num = reader.FieldNumber;
+                    field = reader.FieldNumber;
                     do
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         soccer.searched_user_info obj = Read((soccer.searched_user_info)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list4.Add(obj);
-                    } while (reader.TryReadFieldHeader(num));
+                        searchUserResponse.Add(obj);
+                    } while (reader.TryReadFieldHeader(field));
                     continue;
 
                 case 45:
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.spin_result spin_result = message.spin_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.spin_result obj = Read(spin_result, reader);
+                        spin_result = Read(spin_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        spin_result = obj;
                         if (spin_result != null)
                         {
                             message.spin_response_data = spin_result;
@@ -890,40 +812,37 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                 case 47:
                     if (message == null)
                     {
-                        req req = new req();
-                        global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                        message = req;
+                        message = new req();
+                        global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                     }
                     // Repeated offline_game_report entries are appended using the same
                     // run-collecting loop as field 8.
-                    List<soccer.offline_game_report> list5 = message.offline_game_debit_data;
-                    if (list5 == null)
+                    List<soccer.offline_game_report> offlineGameDebit = message.offline_game_debit_data;
+                    if (offlineGameDebit == null)
                     {
-                        list5 = new List<soccer.offline_game_report>();
+                        offlineGameDebit = new List<soccer.offline_game_report>();
                     }
-                    num = reader.FieldNumber;
+                    field = reader.FieldNumber;
                     do
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         soccer.offline_game_report obj = Read((soccer.offline_game_report)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list5.Add(obj);
-                    } while (reader.TryReadFieldHeader(num));
+                        offlineGameDebit.Add(obj);
+                    } while (reader.TryReadFieldHeader(field));
                     continue;
 
                 case 48:
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.referee_request referee_request = message.referee_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.referee_request obj = Read(referee_request, reader);
+                        referee_request = Read(referee_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        referee_request = obj;
                         if (referee_request != null)
                         {
                             message.referee_request_data = referee_request;
@@ -935,16 +854,14 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // Stored separately from field 12 even though the type is the same.
                         soccer.animation_outcome animation_outcome = message.referee_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.animation_outcome obj = Read(animation_outcome, reader);
+                        animation_outcome = Read(animation_outcome, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        animation_outcome = obj;
                         if (animation_outcome != null)
                         {
                             message.referee_response_data = animation_outcome;
@@ -956,15 +873,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.referee_field_ready_request referee_field_ready_request = message.referee_field_ready_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.referee_field_ready_request obj = Read(referee_field_ready_request, reader);
+                        referee_field_ready_request = Read(referee_field_ready_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        referee_field_ready_request = obj;
                         if (referee_field_ready_request != null)
                         {
                             message.referee_field_ready_request_data = referee_field_ready_request;
@@ -975,40 +890,37 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                 case 52:
                     if (message == null)
                     {
-                        req req = new req();
-                        global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                        message = req;
+                        message = new req();
+                        global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                     }
                     // Field 52 carries puck_state entries like field 8 but uses its own list, so
                     // the two fields never mix.
-                    List<soccer.puck_state> list6 = message.referee_field_ready_response_data;
-                    if (list6 == null)
+                    List<soccer.puck_state> refereeFieldReadyResponse = message.referee_field_ready_response_data;
+                    if (refereeFieldReadyResponse == null)
                     {
-                        list6 = new List<soccer.puck_state>();
+                        refereeFieldReadyResponse = new List<soccer.puck_state>();
                     }
-                    num = reader.FieldNumber;
+                    field = reader.FieldNumber;
                     do
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         soccer.puck_state obj = Read((soccer.puck_state)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list6.Add(obj);
-                    } while (reader.TryReadFieldHeader(num));
+                        refereeFieldReadyResponse.Add(obj);
+                    } while (reader.TryReadFieldHeader(field));
                     continue;
 
                 case 53:
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.game_started game_started = message.game_started_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.game_started obj = Read(game_started, reader);
+                        game_started = Read(game_started, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        game_started = obj;
                         if (game_started != null)
                         {
                             message.game_started_data = game_started;
@@ -1020,9 +932,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         string value = reader.ReadString();
                         if (value != null)
@@ -1036,15 +947,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.tournament_event tournament_event = message.tournament_event_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.tournament_event obj = Read(tournament_event, reader);
+                        tournament_event = Read(tournament_event, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tournament_event = obj;
                         if (tournament_event != null)
                         {
                             message.tournament_event_data = tournament_event;
@@ -1056,15 +965,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.tournament_queue_progress tournament_queue_progress = message.tournament_queue_progress_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.tournament_queue_progress obj = Read(tournament_queue_progress, reader);
+                        tournament_queue_progress = Read(tournament_queue_progress, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tournament_queue_progress = obj;
                         if (tournament_queue_progress != null)
                         {
                             message.tournament_queue_progress_data = tournament_queue_progress;
@@ -1076,15 +983,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.get_scratchcard_prize_result get_scratchcard_prize_result = message.get_scratchcard_prize_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.get_scratchcard_prize_result obj = Read(get_scratchcard_prize_result, reader);
+                        get_scratchcard_prize_result = Read(get_scratchcard_prize_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        get_scratchcard_prize_result = obj;
                         if (get_scratchcard_prize_result != null)
                         {
                             message.get_scratchcard_prize_response_data = get_scratchcard_prize_result;
@@ -1096,15 +1001,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.use_scratchcard_result use_scratchcard_result = message.use_scratchcard_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.use_scratchcard_result obj = Read(use_scratchcard_result, reader);
+                        use_scratchcard_result = Read(use_scratchcard_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        use_scratchcard_result = obj;
                         if (use_scratchcard_result != null)
                         {
                             message.use_scratchcard_response_data = use_scratchcard_result;
@@ -1116,13 +1019,11 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // A later occurrence of field 60 overwrites this value.
-                        int num5 = reader.ReadInt32();
-                        message.set_selected_formation_data = num5;
+                        message.set_selected_formation_data = reader.ReadInt32();
                         continue;
                     }
 
@@ -1130,13 +1031,11 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // A later occurrence of field 61 overwrites this value.
-                        int num5 = reader.ReadInt32();
-                        message.use_surprise_pack_request_data = num5;
+                        message.use_surprise_pack_request_data = reader.ReadInt32();
                         continue;
                     }
 
@@ -1144,15 +1043,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.use_surprise_pack_result use_surprise_pack_result = message.use_surprise_pack_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.use_surprise_pack_result obj = Read(use_surprise_pack_result, reader);
+                        use_surprise_pack_result = Read(use_surprise_pack_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        use_surprise_pack_result = obj;
                         if (use_surprise_pack_result != null)
                         {
                             message.use_surprise_pack_response_data = use_surprise_pack_result;
@@ -1164,52 +1061,47 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         // A later occurrence of field 63 overwrites this value.
-                        int num5 = reader.ReadInt32();
-                        message.set_accept_challenges_data = num5;
+                        message.set_accept_challenges_data = reader.ReadInt32();
                         continue;
                     }
 
                 case 64:
                     if (message == null)
                     {
-                        req req = new req();
-                        global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                        message = req;
+                        message = new req();
+                        global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                     }
                     // Repeated strings are appended in wire order, one per field header, using the
                     // same run-collecting loop as field 8.
-                    List<string> list7 = message.reward_facebook_referrals_data;
-                    if (list7 == null)
+                    List<string> rewardFacebookReferrals = message.reward_facebook_referrals_data;
+                    if (rewardFacebookReferrals == null)
                     {
-                        list7 = new List<string>();
+                        rewardFacebookReferrals = new List<string>();
                     }
-                    num = reader.FieldNumber;
+                    field = reader.FieldNumber;
                     do
                     {
                         // Each entry is added exactly as read, without a null check, unlike the
                         // single string fields.
-                        list7.Add(reader.ReadString());
-                    } while (reader.TryReadFieldHeader(num));
+                        rewardFacebookReferrals.Add(reader.ReadString());
+                    } while (reader.TryReadFieldHeader(field));
                     continue;
 
                 case 65:
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.mission_progress_request mission_progress_request = message.get_mission_progress_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.mission_progress_request obj = Read(mission_progress_request, reader);
+                        mission_progress_request = Read(mission_progress_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        mission_progress_request = obj;
                         if (mission_progress_request != null)
                         {
                             message.get_mission_progress_request_data = mission_progress_request;
@@ -1221,15 +1113,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.mission_progress mission_progress = message.get_mission_progress_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.mission_progress obj = Read(mission_progress, reader);
+                        mission_progress = Read(mission_progress, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        mission_progress = obj;
                         if (mission_progress != null)
                         {
                             message.get_mission_progress_response_data = mission_progress;
@@ -1241,15 +1131,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.ab_test_info ab_test_info = message.set_ab_test_info_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.ab_test_info obj = Read(ab_test_info, reader);
+                        ab_test_info = Read(ab_test_info, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        ab_test_info = obj;
                         if (ab_test_info != null)
                         {
                             message.set_ab_test_info_data = ab_test_info;
@@ -1261,15 +1149,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.gift_action gift_action = message.gift_action_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.gift_action obj = Read(gift_action, reader);
+                        gift_action = Read(gift_action, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        gift_action = obj;
                         if (gift_action != null)
                         {
                             message.gift_action_request_data = gift_action;
@@ -1281,15 +1167,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.gift_action_result gift_action_result = message.gift_action_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.gift_action_result obj = Read(gift_action_result, reader);
+                        gift_action_result = Read(gift_action_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        gift_action_result = obj;
                         if (gift_action_result != null)
                         {
                             message.gift_action_response_data = gift_action_result;
@@ -1301,15 +1185,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.shot_setup shot_setup = message.shot_setup_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.shot_setup obj = Read(shot_setup, reader);
+                        shot_setup = Read(shot_setup, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        shot_setup = obj;
                         if (shot_setup != null)
                         {
                             message.shot_setup_data = shot_setup;
@@ -1321,15 +1203,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.player_block player_block = message.player_block_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.player_block obj = Read(player_block, reader);
+                        player_block = Read(player_block, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        player_block = obj;
                         if (player_block != null)
                         {
                             message.player_block_data = player_block;
@@ -1341,15 +1221,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.player_strafe player_strafe = message.player_strafe_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.player_strafe obj = Read(player_strafe, reader);
+                        player_strafe = Read(player_strafe, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        player_strafe = obj;
                         if (player_strafe != null)
                         {
                             message.player_strafe_data = player_strafe;
@@ -1361,15 +1239,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.player_steal player_steal = message.player_steal_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.player_steal obj = Read(player_steal, reader);
+                        player_steal = Read(player_steal, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        player_steal = obj;
                         if (player_steal != null)
                         {
                             message.player_steal_data = player_steal;
@@ -1381,15 +1257,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.steal_result steal_result = message.steal_result_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.steal_result obj = Read(steal_result, reader);
+                        steal_result = Read(steal_result, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        steal_result = obj;
                         if (steal_result != null)
                         {
                             message.steal_result_data = steal_result;
@@ -1401,15 +1275,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.player_shot_feint player_shot_feint = message.player_shot_feint_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.player_shot_feint obj = Read(player_shot_feint, reader);
+                        player_shot_feint = Read(player_shot_feint, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        player_shot_feint = obj;
                         if (player_shot_feint != null)
                         {
                             message.player_shot_feint_data = player_shot_feint;
@@ -1421,15 +1293,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.player_strafe_feint player_strafe_feint = message.player_strafe_feint_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.player_strafe_feint obj = Read(player_strafe_feint, reader);
+                        player_strafe_feint = Read(player_strafe_feint, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        player_strafe_feint = obj;
                         if (player_strafe_feint != null)
                         {
                             message.player_strafe_feint_data = player_strafe_feint;
@@ -1441,15 +1311,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.turn_start turn_start = message.turn_start_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.turn_start obj = Read(turn_start, reader);
+                        turn_start = Read(turn_start, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        turn_start = obj;
                         if (turn_start != null)
                         {
                             message.turn_start_data = turn_start;
@@ -1461,15 +1329,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.turn_end turn_end = message.turn_end_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.turn_end obj = Read(turn_end, reader);
+                        turn_end = Read(turn_end, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        turn_end = obj;
                         if (turn_end != null)
                         {
                             message.turn_end_data = turn_end;
@@ -1481,15 +1347,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.turn_timeout turn_timeout = message.turn_timeout_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.turn_timeout obj = Read(turn_timeout, reader);
+                        turn_timeout = Read(turn_timeout, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        turn_timeout = obj;
                         if (turn_timeout != null)
                         {
                             message.turn_timeout_data = turn_timeout;
@@ -1501,9 +1365,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         string value = reader.ReadString();
                         if (value != null)
@@ -1517,9 +1380,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         string value = reader.ReadString();
                         if (value != null)
@@ -1533,15 +1395,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.player_block_feint player_block_feint = message.player_block_feint_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.player_block_feint obj = Read(player_block_feint, reader);
+                        player_block_feint = Read(player_block_feint, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        player_block_feint = obj;
                         if (player_block_feint != null)
                         {
                             message.player_block_feint_data = player_block_feint;
@@ -1553,15 +1413,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.extra_time extra_time = message.extra_time_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.extra_time obj = Read(extra_time, reader);
+                        extra_time = Read(extra_time, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        extra_time = obj;
                         if (extra_time != null)
                         {
                             message.extra_time_data = extra_time;
@@ -1573,15 +1431,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.fire_ball fire_ball = message.fire_ball_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.fire_ball obj = Read(fire_ball, reader);
+                        fire_ball = Read(fire_ball, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        fire_ball = obj;
                         if (fire_ball != null)
                         {
                             message.fire_ball_data = fire_ball;
@@ -1593,15 +1449,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.backboard_bonus backboard_bonus = message.backboard_bonus_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.backboard_bonus obj = Read(backboard_bonus, reader);
+                        backboard_bonus = Read(backboard_bonus, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        backboard_bonus = obj;
                         if (backboard_bonus != null)
                         {
                             message.backboard_bonus_data = backboard_bonus;
@@ -1613,15 +1467,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.bot_match_end bot_match_end = message.bot_match_end_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.bot_match_end obj = Read(bot_match_end, reader);
+                        bot_match_end = Read(bot_match_end, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        bot_match_end = obj;
                         if (bot_match_end != null)
                         {
                             message.bot_match_end_data = bot_match_end;
@@ -1633,15 +1485,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.bag_request bag_request = message.bag_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.bag_request obj = Read(bag_request, reader);
+                        bag_request = Read(bag_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        bag_request = obj;
                         if (bag_request != null)
                         {
                             message.bag_request_data = bag_request;
@@ -1653,15 +1503,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.bag_response bag_response = message.bag_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.bag_response obj = Read(bag_response, reader);
+                        bag_response = Read(bag_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        bag_response = obj;
                         if (bag_response != null)
                         {
                             message.bag_response_data = bag_response;
@@ -1673,15 +1521,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.bot_match_start bot_match_start = message.bot_match_start_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.bot_match_start obj = Read(bot_match_start, reader);
+                        bot_match_start = Read(bot_match_start, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        bot_match_start = obj;
                         if (bot_match_start != null)
                         {
                             message.bot_match_start_data = bot_match_start;
@@ -1693,15 +1539,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.minimize_game minimize_game = message.minimize_game_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.minimize_game obj = Read(minimize_game, reader);
+                        minimize_game = Read(minimize_game, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        minimize_game = obj;
                         if (minimize_game != null)
                         {
                             message.minimize_game_data = minimize_game;
@@ -1713,15 +1557,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.tutorial_shown tutorial_shown = message.tutorial_shown_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.tutorial_shown obj = Read(tutorial_shown, reader);
+                        tutorial_shown = Read(tutorial_shown, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tutorial_shown = obj;
                         if (tutorial_shown != null)
                         {
                             message.tutorial_shown_data = tutorial_shown;
@@ -1733,15 +1575,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.leaderboard leaderboard = message.get_leaderboard_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.leaderboard obj = Read(leaderboard, reader);
+                        leaderboard = Read(leaderboard, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        leaderboard = obj;
                         if (leaderboard != null)
                         {
                             message.get_leaderboard_response_data = leaderboard;
@@ -1753,15 +1593,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.leaderboard_result_info_list leaderboard_result_info_list = message.get_leaderboard_result_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.leaderboard_result_info_list obj = Read(leaderboard_result_info_list, reader);
+                        leaderboard_result_info_list = Read(leaderboard_result_info_list, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        leaderboard_result_info_list = obj;
                         if (leaderboard_result_info_list != null)
                         {
                             message.get_leaderboard_result_response_data = leaderboard_result_info_list;
@@ -1773,15 +1611,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.bot_timer_start bot_timer_start = message.bot_timer_start_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.bot_timer_start obj = Read(bot_timer_start, reader);
+                        bot_timer_start = Read(bot_timer_start, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        bot_timer_start = obj;
                         if (bot_timer_start != null)
                         {
                             message.bot_timer_start_data = bot_timer_start;
@@ -1793,15 +1629,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.game_timeout_state game_timeout_state = message.game_timeout_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.game_timeout_state obj = Read(game_timeout_state, reader);
+                        game_timeout_state = Read(game_timeout_state, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        game_timeout_state = obj;
                         if (game_timeout_state != null)
                         {
                             message.game_timeout_data = game_timeout_state;
@@ -1813,9 +1647,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         string value = reader.ReadString();
                         if (value != null)
@@ -1829,15 +1662,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.time_out time_out = message.time_out_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.time_out obj = Read(time_out, reader);
+                        time_out = Read(time_out, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        time_out = obj;
                         if (time_out != null)
                         {
                             message.time_out_data = time_out;
@@ -1849,9 +1680,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         string value = reader.ReadString();
                         if (value != null)
@@ -1865,15 +1695,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.locale_info locale_info = message.change_locale_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.locale_info obj = Read(locale_info, reader);
+                        locale_info = Read(locale_info, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        locale_info = obj;
                         if (locale_info != null)
                         {
                             message.change_locale_request_data = locale_info;
@@ -1885,15 +1713,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.login_prize_list_response login_prize_list_response = message.login_prize_list_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.login_prize_list_response obj = Read(login_prize_list_response, reader);
+                        login_prize_list_response = Read(login_prize_list_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        login_prize_list_response = obj;
                         if (login_prize_list_response != null)
                         {
                             message.login_prize_list_response_data = login_prize_list_response;
@@ -1905,15 +1731,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.login_prize_response login_prize_response = message.login_prize_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.login_prize_response obj = Read(login_prize_response, reader);
+                        login_prize_response = Read(login_prize_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        login_prize_response = obj;
                         if (login_prize_response != null)
                         {
                             message.login_prize_response_data = login_prize_response;
@@ -1925,15 +1749,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.achievement_reward_request achievement_reward_request = message.achievement_reward_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.achievement_reward_request obj = Read(achievement_reward_request, reader);
+                        achievement_reward_request = Read(achievement_reward_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        achievement_reward_request = obj;
                         if (achievement_reward_request != null)
                         {
                             message.achievement_reward_request_data = achievement_reward_request;
@@ -1945,15 +1767,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.achievement_reward_response achievement_reward_response = message.achievement_reward_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.achievement_reward_response obj = Read(achievement_reward_response, reader);
+                        achievement_reward_response = Read(achievement_reward_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        achievement_reward_response = obj;
                         if (achievement_reward_response != null)
                         {
                             message.achievement_reward_response_data = achievement_reward_response;
@@ -1965,15 +1785,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.new_mail_notification new_mail_notification = message.new_mail_notification_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.new_mail_notification obj = Read(new_mail_notification, reader);
+                        new_mail_notification = Read(new_mail_notification, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        new_mail_notification = obj;
                         if (new_mail_notification != null)
                         {
                             message.new_mail_notification_data = new_mail_notification;
@@ -1985,15 +1803,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.mails_list_notification mails_list_notification = message.mails_list_notification_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.mails_list_notification obj = Read(mails_list_notification, reader);
+                        mails_list_notification = Read(mails_list_notification, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        mails_list_notification = obj;
                         if (mails_list_notification != null)
                         {
                             message.mails_list_notification_data = mails_list_notification;
@@ -2005,15 +1821,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.mail_op_request mail_op_request = message.mail_op_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.mail_op_request obj = Read(mail_op_request, reader);
+                        mail_op_request = Read(mail_op_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        mail_op_request = obj;
                         if (mail_op_request != null)
                         {
                             message.mail_op_request_data = mail_op_request;
@@ -2025,15 +1839,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.mail_op_response mail_op_response = message.mail_op_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.mail_op_response obj = Read(mail_op_response, reader);
+                        mail_op_response = Read(mail_op_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        mail_op_response = obj;
                         if (mail_op_response != null)
                         {
                             message.mail_op_response_data = mail_op_response;
@@ -2045,15 +1857,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.add_friend_notification add_friend_notification = message.add_friend_notification_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.add_friend_notification obj = Read(add_friend_notification, reader);
+                        add_friend_notification = Read(add_friend_notification, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        add_friend_notification = obj;
                         if (add_friend_notification != null)
                         {
                             message.add_friend_notification_data = add_friend_notification;
@@ -2065,15 +1875,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.reply_add_friend_request reply_add_friend_request = message.reply_add_friend_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.reply_add_friend_request obj = Read(reply_add_friend_request, reader);
+                        reply_add_friend_request = Read(reply_add_friend_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        reply_add_friend_request = obj;
                         if (reply_add_friend_request != null)
                         {
                             message.reply_add_friend_request_data = reply_add_friend_request;
@@ -2085,15 +1893,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.add_friend_response add_friend_response = message.add_friend_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.add_friend_response obj = Read(add_friend_response, reader);
+                        add_friend_response = Read(add_friend_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        add_friend_response = obj;
                         if (add_friend_response != null)
                         {
                             message.add_friend_response_data = add_friend_response;
@@ -2105,15 +1911,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.match_history_response match_history_response = message.match_history_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.match_history_response obj = Read(match_history_response, reader);
+                        match_history_response = Read(match_history_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        match_history_response = obj;
                         if (match_history_response != null)
                         {
                             message.match_history_response_data = match_history_response;
@@ -2125,15 +1929,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.update_friend_list update_friend_list = message.update_friend_list_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.update_friend_list obj = Read(update_friend_list, reader);
+                        update_friend_list = Read(update_friend_list, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        update_friend_list = obj;
                         if (update_friend_list != null)
                         {
                             message.update_friend_list_data = update_friend_list;
@@ -2145,15 +1947,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.update_match_history update_match_history = message.update_match_history_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.update_match_history obj = Read(update_match_history, reader);
+                        update_match_history = Read(update_match_history, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        update_match_history = obj;
                         if (update_match_history != null)
                         {
                             message.update_match_history_data = update_match_history;
@@ -2165,15 +1965,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.chat_message_response chat_message_response = message.chat_message_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.chat_message_response obj = Read(chat_message_response, reader);
+                        chat_message_response = Read(chat_message_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        chat_message_response = obj;
                         if (chat_message_response != null)
                         {
                             message.chat_message_response_data = chat_message_response;
@@ -2185,9 +1983,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         string value = reader.ReadString();
                         if (value != null)
@@ -2203,15 +2000,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.rename_response rename_response = message.rename_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.rename_response obj = Read(rename_response, reader);
+                        rename_response = Read(rename_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        rename_response = obj;
                         if (rename_response != null)
                         {
                             message.rename_response_data = rename_response;
@@ -2223,15 +2018,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.prize_request prize_request = message.prize_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.prize_request obj = Read(prize_request, reader);
+                        prize_request = Read(prize_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        prize_request = obj;
                         if (prize_request != null)
                         {
                             message.prize_request_data = prize_request;
@@ -2243,15 +2036,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.prize_response prize_response = message.prize_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.prize_response obj = Read(prize_response, reader);
+                        prize_response = Read(prize_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        prize_response = obj;
                         if (prize_response != null)
                         {
                             message.prize_response_data = prize_response;
@@ -2263,15 +2054,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.ad_reward_response ad_reward_response = message.ad_reward_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.ad_reward_response obj = Read(ad_reward_response, reader);
+                        ad_reward_response = Read(ad_reward_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        ad_reward_response = obj;
                         if (ad_reward_response != null)
                         {
                             message.ad_reward_response_data = ad_reward_response;
@@ -2283,15 +2072,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.agree_protocol_response agree_protocol_response = message.agree_protocol_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.agree_protocol_response obj = Read(agree_protocol_response, reader);
+                        agree_protocol_response = Read(agree_protocol_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        agree_protocol_response = obj;
                         if (agree_protocol_response != null)
                         {
                             message.agree_protocol_response_data = agree_protocol_response;
@@ -2303,15 +2090,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.evaluate_response evaluate_response = message.evaluate_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.evaluate_response obj = Read(evaluate_response, reader);
+                        evaluate_response = Read(evaluate_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        evaluate_response = obj;
                         if (evaluate_response != null)
                         {
                             message.evaluate_response_data = evaluate_response;
@@ -2323,15 +2108,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.guide_progress_notify guide_progress_notify = message.guide_progress_notify_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.guide_progress_notify obj = Read(guide_progress_notify, reader);
+                        guide_progress_notify = Read(guide_progress_notify, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        guide_progress_notify = obj;
                         if (guide_progress_notify != null)
                         {
                             message.guide_progress_notify_data = guide_progress_notify;
@@ -2343,15 +2126,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.recommend_friend_response recommend_friend_response = message.recommend_friend_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.recommend_friend_response obj = Read(recommend_friend_response, reader);
+                        recommend_friend_response = Read(recommend_friend_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        recommend_friend_response = obj;
                         if (recommend_friend_response != null)
                         {
                             message.recommend_friend_response_data = recommend_friend_response;
@@ -2363,15 +2144,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.new_purchased_product_notify new_purchased_product_notify = message.new_purchased_product_notify_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.new_purchased_product_notify obj = Read(new_purchased_product_notify, reader);
+                        new_purchased_product_notify = Read(new_purchased_product_notify, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        new_purchased_product_notify = obj;
                         if (new_purchased_product_notify != null)
                         {
                             message.new_purchased_product_notify_data = new_purchased_product_notify;
@@ -2383,15 +2162,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.select_avatar_id_request select_avatar_id_request = message.select_avatar_id_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.select_avatar_id_request obj = Read(select_avatar_id_request, reader);
+                        select_avatar_id_request = Read(select_avatar_id_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        select_avatar_id_request = obj;
                         if (select_avatar_id_request != null)
                         {
                             message.select_avatar_id_request_data = select_avatar_id_request;
@@ -2403,15 +2180,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.select_avatar_id_response select_avatar_id_response = message.select_avatar_id_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.select_avatar_id_response obj = Read(select_avatar_id_response, reader);
+                        select_avatar_id_response = Read(select_avatar_id_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        select_avatar_id_response = obj;
                         if (select_avatar_id_response != null)
                         {
                             message.select_avatar_id_response_data = select_avatar_id_response;
@@ -2423,15 +2198,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.share_prize_request share_prize_request = message.share_prize_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.share_prize_request obj = Read(share_prize_request, reader);
+                        share_prize_request = Read(share_prize_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        share_prize_request = obj;
                         if (share_prize_request != null)
                         {
                             message.share_prize_request_data = share_prize_request;
@@ -2443,15 +2216,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.share_prize_response share_prize_response = message.share_prize_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.share_prize_response obj = Read(share_prize_response, reader);
+                        share_prize_response = Read(share_prize_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        share_prize_response = obj;
                         if (share_prize_response != null)
                         {
                             message.share_prize_response_data = share_prize_response;
@@ -2463,15 +2234,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.update_gifting_users update_gifting_users = message.update_gifting_users_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.update_gifting_users obj = Read(update_gifting_users, reader);
+                        update_gifting_users = Read(update_gifting_users, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        update_gifting_users = obj;
                         if (update_gifting_users != null)
                         {
                             message.update_gifting_users_data = update_gifting_users;
@@ -2483,15 +2252,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.send_gift2_request send_gift2_request = message.send_gift2_request_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.send_gift2_request obj = Read(send_gift2_request, reader);
+                        send_gift2_request = Read(send_gift2_request, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        send_gift2_request = obj;
                         if (send_gift2_request != null)
                         {
                             message.send_gift2_request_data = send_gift2_request;
@@ -2503,15 +2270,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.send_gift2_response send_gift2_response = message.send_gift2_response_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.send_gift2_response obj = Read(send_gift2_response, reader);
+                        send_gift2_response = Read(send_gift2_response, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        send_gift2_response = obj;
                         if (send_gift2_response != null)
                         {
                             message.send_gift2_response_data = send_gift2_response;
@@ -2523,15 +2288,13 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     {
                         if (message == null)
                         {
-                            req req = new req();
-                            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                            message = req;
+                            message = new req();
+                            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                         }
                         soccer.skill_tutorial_shown skill_tutorial_shown = message.skill_tutorial_shown_data;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        soccer.skill_tutorial_shown obj = Read(skill_tutorial_shown, reader);
+                        skill_tutorial_shown = Read(skill_tutorial_shown, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        skill_tutorial_shown = obj;
                         if (skill_tutorial_shown != null)
                         {
                             message.skill_tutorial_shown_data = skill_tutorial_shown;
@@ -2547,9 +2310,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
                     // unknown fields returns a req that carries them.
                     if (message == null)
                     {
-                        req req = new req();
-                        global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-                        message = req;
+                        message = new req();
+                        global::ProtoBuf.ProtoReader.NoteObject(message, reader);
                     }
                     reader.AppendExtensionData(message);
                     continue;
@@ -2559,9 +2321,8 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel
         // callers never receive null.
         if (message == null)
         {
-            req req = new req();
-            global::ProtoBuf.ProtoReader.NoteObject(req, reader);
-            message = req;
+            message = new req();
+            global::ProtoBuf.ProtoReader.NoteObject(message, reader);
         }
         return message;
     }
