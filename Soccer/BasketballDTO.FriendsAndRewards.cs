@@ -193,7 +193,7 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel {
         if (message.GetType() != typeof(soccer.update_friend_list)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.update_friend_list), message.GetType());
         }
-        bool add = message.@add;
+        bool add = message.add;
         if (add) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(add, writer);
@@ -219,7 +219,7 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel {
             }
             switch (field) {
                 case 1:
-                    message.@add = reader.ReadBoolean();
+                    message.add = reader.ReadBoolean();
                     break;
                 case 2: {
                     // A second field 2 in the same input merges into the instance read earlier
@@ -248,7 +248,7 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel {
         if (message.GetType() != typeof(soccer.update_match_history)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.update_match_history), message.GetType());
         }
-        bool add = message.@add;
+        bool add = message.add;
         if (add) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(add, writer);
@@ -273,7 +273,7 @@ public sealed partial class BasketballDTO : ProtoBuf.Meta.TypeModel {
                 // Only true reaches the wire, so a missing field 1 leaves the flag as a new
                 // instance has it.
                 case 1:
-                    message.@add = reader.ReadBoolean();
+                    message.add = reader.ReadBoolean();
                     break;
                 case 2: {
                     soccer.match_history existing = message.match_history_data;
